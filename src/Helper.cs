@@ -79,6 +79,17 @@ namespace MellaVio
         }
 
         /// <summary>
+        /// Shows a stored list value in its drop-down: an empty value leaves it blank, and a value
+        /// the list lacks is reported while the model keeps it.
+        /// </summary>
+        public static void SelectListValue(LWCB item, string attribute, string value)
+        {
+            if (value == "") item.MyComboBox.SelectedIndex = -1;
+            else if (item.MyComboBox.FindStringExact(value) != -1) item.MyComboBox.SelectedIndex = item.MyComboBox.FindStringExact(value);
+            else Application.ShowAlertDialog(String.Format("\"{0}\" attribútumhoz nem létezik \"{1}\" nevű érték", attribute, value));
+        }
+
+        /// <summary>
         /// The numeric prefix of each layer name lines up with the AttLayer_NN attribute lists
         /// below. There is no layer 06, and no attribute list for 15.
         /// </summary>

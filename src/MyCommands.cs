@@ -415,7 +415,7 @@ namespace MellaVio
             }
             catch (System.Exception e)
             {
-                System.Windows.MessageBox.Show(e.Message);
+                MessageBox.Show(e.Message);
             }
         }
 
@@ -1167,7 +1167,6 @@ namespace MellaVio
                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_felhasznalt_sajat_meglevo_db="),
                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_tartalek_szalak_szama_db="),
                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_tartalek_db="),
-                                new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_6_szalas_db="),
                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_12_szalas_db="),
                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_24_szalas_db="),
                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_48_szalas_db="),
