@@ -10,7 +10,7 @@ namespace MellaVio
     public class LWCB : UserControl
     {
         public Label MyLabel = new Label();
-        public ComboBox MyComboBox = new ComboBox();
+        public ComboBox MyComboBox = new ValueComboBox();
 
         public event EventHandler SelectedIndexChanged;
 
@@ -26,6 +26,21 @@ namespace MellaVio
             Controls.Add(MyLabel);
             Controls.Add(MyComboBox);
             MyComboBox.SelectedIndexChanged += (sender, e) => SelectedIndexChanged?.Invoke(this, e);
+        }
+
+        /// <summary>
+        /// A drop-down of plain values, as the forms bind it: SelectedValue is the selected item
+        /// itself, or "" with nothing selected, and a value that the list lacks, or null, clears
+        /// the selection. Mono's own SelectedValue needs a ValueMember, which a list of strings
+        /// has none of, and its binding cannot hand a null back to a string property.
+        /// </summary>
+        public class ValueComboBox : ComboBox
+        {
+            public new object SelectedValue
+            {
+                get { return SelectedItem ?? ""; }
+                set { SelectedIndex = value == null ? -1 : Items.IndexOf(value); }
+            }
         }
     }
 }

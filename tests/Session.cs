@@ -17,6 +17,7 @@ namespace MellaVio.Tests
         public string Output;
         public string Drawing;
         public readonly List<Form> Dialogs = new List<Form>();
+        public readonly List<string> Messages = new List<string>();
 
         public static string Folder()
         {
@@ -37,8 +38,16 @@ namespace MellaVio.Tests
             Timer timer = new Timer { Interval = 100 };
             timer.Tick += (sender, e) =>
             {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !session.Dialogs.Contains(f) && f.Controls.Find("button_ok", true).Length > 0).ToList())
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Visible && !session.Dialogs.Contains(f)).ToList())
                 {
+                    if (form is Views.WaitingForm) continue;
+                    if (form.Controls.Find("button_ok", true).Length == 0)
+                    {
+                        // A message box: it is counted and dismissed.
+                        session.Messages.Add(form.Text);
+                        form.Close();
+                        continue;
+                    }
                     session.Dialogs.Add(form);
                     if (fill != null) fill(form);
                     else Click(form, "button_ok");
