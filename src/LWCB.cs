@@ -17,7 +17,7 @@ namespace MellaVio
         public LWCB()
         {
             MyComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-            MyComboBox.Width = 160;
+            MyComboBox.Width = 140;
             MyComboBox.Location = new System.Drawing.Point(Width - MyComboBox.Width, 0);
             MyComboBox.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             MyLabel.Location = new System.Drawing.Point(0, 3);
