@@ -8,7 +8,6 @@ using AcApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
 namespace MellaVio.Views
 {
-
     public partial class GHCSPForm : Form
     {
         /// <summary>
@@ -33,7 +32,7 @@ namespace MellaVio.Views
 
         /// <summary>
         /// Loads the object's MELLAVIO XData into a new model, after the controls are bound to it.
-        /// An unknown attribute name, or a list value the list lacks, is reported and loading goes on.
+        /// An unknown attribute name is reported and loading goes on.
         /// </summary>
         public void SetObjectId(ObjectId id)
         {

@@ -8,7 +8,6 @@ using AcApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
 namespace MellaVio.Views
 {
-
     public partial class LHKSZForm : Form
     {
         /// <summary>

@@ -9,7 +9,6 @@ using AcApp = Autodesk.AutoCAD.ApplicationServices.Core.Application;
 
 namespace MellaVio.Views
 {
-
     public partial class TFHCSForm : Form
     {
         /// <summary>
