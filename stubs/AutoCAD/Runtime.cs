@@ -51,19 +51,13 @@ namespace Autodesk.AutoCAD.Runtime
     /// <summary>Runtime class of a managed type, as the context-menu registry keys them.</summary>
     public class RXClass
     {
-        internal RXClass(Type type)
-        {
-            Type = type;
-        }
-
-        internal Type Type { get; }
     }
 
     public class RXObject
     {
         public static RXClass GetClass(Type type)
         {
-            return new RXClass(type);
+            return new RXClass();
         }
     }
 }
