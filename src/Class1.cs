@@ -176,14 +176,14 @@ namespace MellaVio
 
             // Save to a memory stream...
             image.Save(stream, System.Drawing.Imaging.ImageFormat.Png);
-
+            stream.Position = 0;
 
             Windows.Media.Imaging.BitmapImage bmp = new Windows.Media.Imaging.BitmapImage();
 
             bmp.BeginInit();
             bmp.StreamSource = stream;
-            // The image decodes from the stream as it currently stands, so the image has to be
-            // saved into it first.
+            // The image decodes from the stream's current position, so the image has to be
+            // saved into it and the stream rewound first.
             bmp.EndInit();
 
             return bmp;

@@ -381,8 +381,9 @@ namespace MellaVio
                     }
                 }
             }
-            catch (Autodesk.AutoCAD.Runtime.Exception)
+            catch (Autodesk.AutoCAD.Runtime.Exception ex)
             {
+                AutoCAD.ShowAlertDialog(ex.Message);
             }
             #endregion Init
         }
@@ -458,7 +459,7 @@ namespace MellaVio
                             string fileName = splittedFilePathWithExt[splittedFilePathWithExt.Length - 1].Split('.')[0];
 
                             //next row writes out file
-                            using (FileStream fs = new FileStream(folderPath + @"\" + fileName + "-" + layer + ".txt", FileMode.CreateNew))
+                            using (FileStream fs = new FileStream(folderPath + @"\" + fileName + "-" + layer + ".txt", FileMode.Create))
                             {
                                 // ISO-8859-2 keeps the accented characters of the attribute values
                                 // in one byte each. ImportCSV reads with the same encoding.
@@ -593,9 +594,9 @@ namespace MellaVio
                                         for (int i = 1; i < xDataItems.LongLength; i++)
                                         {
                                             // Each XData string has the form "name=value". The
-                                            // value is the text between the first and second '=',
-                                            // and an entry without '=' gives an empty value.
-                                            String[] line = obj.XData.AsArray()[i].Value.ToString().Split('=');
+                                            // value is the text after the first '=', and an
+                                            // entry without '=' gives an empty value.
+                                            String[] line = obj.XData.AsArray()[i].Value.ToString().Split(new[] { '=' }, 2);
                                             string key = line[0];
                                             string value = "";
 
@@ -645,7 +646,7 @@ namespace MellaVio
             {
                 // Only AutoCAD runtime exceptions are caught here. Other exceptions propagate and
                 // end ExportCSVCommand's loop over layers.
-                MessageBox.Show("Az exportálás sikertelen volt: a {} layeren hibás adatok szerepelnek", layer);
+                MessageBox.Show(String.Format("Az exportálás sikertelen volt: a {0} layeren hibás adatok szerepelnek", layer));
             }
         }
 

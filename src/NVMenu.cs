@@ -32,6 +32,8 @@ namespace MellaVio
             System.Drawing.Bitmap image = new System.Drawing.Bitmap(Properties.Resources.vonalas_icon, new System.Drawing.Size(16, 16));
             IntPtr Hicon = image.GetHicon();
             var MyIcon = System.Drawing.Icon.FromHandle(Hicon);
+            image.Dispose();
+            mi1.Icon = MyIcon;
             cme.MenuItems.Add(mi1);
 
             MenuItem mi2 = new MenuItem("NodeEditor");
@@ -39,6 +41,8 @@ namespace MellaVio
             System.Drawing.Bitmap image2 = new System.Drawing.Bitmap(Properties.Resources.csomopont_icon, new System.Drawing.Size(16, 16));
             IntPtr Hicon2 = image2.GetHicon();
             var MyIcon2 = System.Drawing.Icon.FromHandle(Hicon2);
+            image2.Dispose();
+            mi2.Icon = MyIcon2;
             cme.MenuItems.Add(mi2);
             // Attach the menu for all object types
 

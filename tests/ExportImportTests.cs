@@ -16,12 +16,12 @@ namespace MellaVio.Tests
         static readonly Encoding Latin2 = Encoding.GetEncoding("ISO-8859-2");
 
         /// <summary>Runs ExportCSV's loop over the layers with a folder already chosen.</summary>
-        static string Export(string drawing)
+        static string Export(string drawing, string folder = null)
         {
             string file = Path.Combine(Folder(), "terv.dwg");
             File.WriteAllText(file, drawing.Replace("|", "\t"));
             Application.DocumentManager.MdiActiveDocument = new Document(file);
-            string folder = Folder();
+            folder = folder ?? Folder();
             MethodInfo exportThread = typeof(MyCommands).GetMethod("exportThread", BindingFlags.NonPublic | BindingFlags.Static);
             TextWriter console = Console.Out;
             Console.SetOut(new StringWriter());
@@ -54,6 +54,14 @@ namespace MellaVio.Tests
             byte[] breaks = File.ReadAllBytes(Path.Combine(folder, "terv-16_Nyomvonal_megszakito.txt"));
             Assert.EndsWith("28;Akna;egyéb;K-9", Latin2.GetString(breaks).TrimEnd());
             Assert.Contains((byte)0xE9, breaks);
+        }
+
+        [Fact]
+        public void ExportingAgainIntoTheSameFolderRewritesEveryLayerAndKeepsAnEqualsSignInAValue()
+        {
+            string folder = Export("1C|03_DSLAM\n28|16_Nyomvonal_megszakito");
+            Export("1C|03_DSLAM\n28|16_Nyomvonal_megszakito|1001:MELLAVIO|1000:Megszakito_tipusa=egyéb|1000:Megszakitas_modja=Akna|1000:Megszakito_tipusa_egyeb=K=9", folder);
+            Assert.EndsWith("28;Akna;egyéb;K=9", File.ReadAllText(Path.Combine(folder, "terv-16_Nyomvonal_megszakito.txt"), Latin2).TrimEnd());
         }
 
         static string ImportFile(string text)

@@ -67,6 +67,20 @@ namespace MellaVio.Tests
         }
 
         [Fact]
+        public void OnuThatCannotBeReadCannotBeSavedOverItsStoredValues()
+        {
+            bool okEnabled = true;
+            Session s = Run("1E|05_ONU|1001:MELLAVIO|1000:Tipus=ED3|1000:1_32_ONUk_szama_db|1000:1_64_ONUk_szama_db=5", "NODEEDITOR\n1E", f =>
+            {
+                okEnabled = Find<Button>(f, "button_ok").Enabled;
+                Click(f, "button_cancel");
+            });
+            Assert.Single(s.Messages);
+            Assert.False(okEnabled);
+            Assert.Contains("1000:1_64_ONUk_szama_db=5", s.Drawing);
+        }
+
+        [Fact]
         public void NewAccessNodeSavesWhatItShowsAndClearsFieldsOfOtherTypes()
         {
             Session s = Run("1F|07_Hozzaferesi_csomopont_(PoP)", "NODEEDITOR\n1F", f =>

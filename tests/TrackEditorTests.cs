@@ -33,6 +33,20 @@ namespace MellaVio.Tests
         }
 
         [Fact]
+        public void FreeTextTypeKeepsAnEqualsSign()
+        {
+            string type = null;
+            Session s = Run("22|10_Leges_helyi_szakasz|1001:MELLAVIO|1000:Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=G.652=D",
+                "TRACKEDITOR\n22", f =>
+                {
+                    type = Shown(f, "lwtb9");
+                    Click(f, "button_ok");
+                });
+            Assert.Equal("G.652=D", type);
+            Assert.Contains("1000:Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=G.652=D\t", s.Drawing);
+        }
+
+        [Fact]
         public void UndergroundLocalSectionGetsDefaultsThenSavesEdits()
         {
             Session s = Run("23|11_Foldalatti_helyi_szakasz", "TRACKEDITOR\n23", f =>

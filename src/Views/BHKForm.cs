@@ -83,11 +83,13 @@ namespace MellaVio.Views
                         }
                         AcApp.ShowAlertDialog(string.Format("\"{0}\" attribútum név nem létezik a \"{1}\" layeren", at, ent.Layer));
                     }
+                    xd.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -117,6 +119,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + bhk.Tartalek),
                     new TypedValue(1000, "Lambda_tartalek_db=" + bhk.LambdaTartalek));
                 obj.XData = rb;
+                rb.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

@@ -42,7 +42,7 @@ namespace MellaVio.Views
         /// Loads the object's XData into a fresh model. Bindings are attached before the values are
         /// filled, so each assignment reaches its text box through PropertyChanged. Any failure,
         /// including an object with no XData, where xd is null, is shown in a message box and
-        /// leaves the form partly filled.
+        /// leaves the form partly filled, with OK turned off so that it cannot be saved.
         /// </summary>
         public void SetObjectId(ObjectId id)
         {
@@ -72,8 +72,8 @@ namespace MellaVio.Views
                     {
                         //pre checks
                         string data_name = value.Value.ToString().Split('=')[0];
-                        // Each entry is expected as "name=value". Split takes the text after the
-                        // first '=' only, so a value that itself contains '=' is cut short there.
+                        // Each entry is expected as "name=value". The identifier keeps all the text
+                        // after the first '='; a count stops at a second '='.
                         // An entry with no '=' throws on index 1 and ends the whole load. The
                         // regapp name entries have no '=' and are skipped by name.
                         switch (data_name)
@@ -83,7 +83,7 @@ namespace MellaVio.Views
                             case "MELLAVIO":
                                 continue;
                             case ("Azonosito"):
-                                ds.Azonosito = value.Value.ToString().Split('=')[1];
+                                ds.Azonosito = value.Value.ToString().Split(new[] { '=' }, 2)[1];
                                 continue;
                             case ("VDSL2_DSLAM_ujonnan_telepitett_db"):
                                 ds.Dslam_uj = value.Value.ToString().Split('=')[1];
@@ -105,12 +105,14 @@ namespace MellaVio.Views
                                 continue;
                         }
                     }
+                    xd.Dispose();
                     
                 }
             }
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
    
@@ -146,6 +148,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "VDSL2_port_ujonnan_telepitett_db=" + ds.Port_uj),
                     new TypedValue(1000, "VDSL2_port_felhasznalt_meglevo_db=" + ds.Port_megl));
                 o.XData = rb;
+                rb.Dispose();
 
                 // This message is written before Commit; if Commit throws, it has already been
                 // shown.

@@ -67,7 +67,7 @@ namespace MellaVio.Views
                                 eep.Tipus = tv.Value.ToString().Split('=')[1];
                                 Helper.SelectListValue(item1, at, eep.Tipus);
                                 continue;
-                            case "Befogado_epitmeny_tipusa_egyeb": eep.TipusEgyeb = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Befogado_epitmeny_tipusa_egyeb": eep.TipusEgyeb = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
                             case "Befogado_epitmeny_statusza":
                                 eep.Statusz = tv.Value.ToString().Split('=')[1];
                                 Helper.SelectListValue(item3, at, eep.Statusz);
@@ -75,11 +75,13 @@ namespace MellaVio.Views
                         }
                         AcApp.ShowAlertDialog(string.Format("\"{0}\" attribútum név nem létezik a \"{1}\" layeren", at, ent.Layer));
                     }
+                    xd.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -115,6 +117,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "Befogado_epitmeny_tipusa_egyeb=" + eep.TipusEgyeb),
                     new TypedValue(1000, "Befogado_epitmeny_statusza=" + eep.Statusz));
                 obj.XData = rb;
+                rb.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

@@ -234,7 +234,7 @@ namespace MellaVio.Views
                                     break;
                                 }
                             case "Tipus_egyeb":
-                                eh.TipusEgyeb = s.Value.ToString().Split('=')[1];
+                                eh.TipusEgyeb = s.Value.ToString().Split(new[] { '=' }, 2)[1];
                                 break;
                             // Same three-way rule as Tipus, against Helper.TFHCSTipusLista.
                             // Selecting the index fires item4_SelectedIndexChanged, which toggles
@@ -258,7 +258,7 @@ namespace MellaVio.Views
                                     break;
                                 }
                             case "Befogado_epitmeny_tipusa_egyeb":
-                                eh.BefEpTipEgyeb = s.Value.ToString().Split('=')[1];
+                                eh.BefEpTipEgyeb = s.Value.ToString().Split(new[] { '=' }, 2)[1];
                                 break;
                             // Same three-way rule, against Helper.TFHCSStatuszLista.
                             case "Befogado_epitmeny_statusza":
@@ -349,13 +349,13 @@ namespace MellaVio.Views
                                 eh.EgyebElHalEszkUj = s.Value.ToString().Split('=')[1];
                                 break;
                             case "Egyeb_eleresi_halozati_eszkoz_ujonnan_telepitett_tipus":
-                                eh.EgyebElHalEszkUjTipus = s.Value.ToString().Split('=')[1];
+                                eh.EgyebElHalEszkUjTipus = s.Value.ToString().Split(new[] { '=' }, 2)[1];
                                 break;
                             case "Egyeb_eleresi_halozati_eszkoz_felhasznalt_meglevo_db":
                                 eh.EgyebElHalEszkMegl = s.Value.ToString().Split('=')[1];
                                 break;
                             case "Egyeb_eleresi_halozati_eszkoz_felhasznalt_meglevo_tipus":
-                                eh.EgyebElHalEszkMeglTipus = s.Value.ToString().Split('=')[1];
+                                eh.EgyebElHalEszkMeglTipus = s.Value.ToString().Split(new[] { '=' }, 2)[1];
                                 break;
                             case "Egyeb_eleresi_halozati_eszkoz_ujonnan_telepitett_maximalisan_kiszolgalhato_igenyszam_db":
                                 eh.EgyebMaxIgenyUj = s.Value.ToString().Split('=')[1];
@@ -388,11 +388,13 @@ namespace MellaVio.Views
                                 break;
                          }
                     }
+                    rb.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show("Hiba történt az adatok beolvasásakor: " + ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -567,19 +569,22 @@ namespace MellaVio.Views
                 );
 
                 myObj.XData = myData;
+                myData.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 
-                // The XData changes take effect only when the transaction is committed. The
-                // message above prints even if the commit fails.
-                trans.Commit();
-
-                ResultBufferEnumerator myBufEnum = myObj.XData.GetEnumerator();
+                myData = myObj.XData;
+                ResultBufferEnumerator myBufEnum = myData.GetEnumerator();
 
                 while (myBufEnum.MoveNext())
                 {
                     var value = myBufEnum.Current;
                 }
+                myData.Dispose();
+
+                // The XData changes take effect only when the transaction is committed. The
+                // message above prints even if the commit fails.
+                trans.Commit();
             }
             Close();         
         }

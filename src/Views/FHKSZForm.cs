@@ -207,8 +207,8 @@ namespace MellaVio.Views
 
                     // Each XData string is "name=value". A string with no '=' throws
                     // IndexOutOfRangeException on [1]; the outer catch then shows that message and
-                    // stops reading the remaining entries. A value that itself contains '=' keeps
-                    // only the part before its second '='.
+                    // stops reading the remaining entries. A count keeps only the part before a
+                    // second '='; the free-text type keeps all the text after the first one.
                     foreach (TypedValue tv in xd.AsArray())
                     {
                         string at = tv.Value.ToString().Split('=')[0];
@@ -236,7 +236,7 @@ namespace MellaVio.Views
                             case "Fenyvezeto_kabel_ujonnan_telepitett_96_szalas_db": fh.FenyKabel96 = tv.Value.ToString().Split('=')[1]; continue;
                             case "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db": fh.FenyKabel144 = tv.Value.ToString().Split('=')[1]; continue;
                             case "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db": fh.FenyKabelUjEgyeb = tv.Value.ToString().Split('=')[1]; continue;
-                            case "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus": fh.EgyebFenyKabelUjTipus = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus": fh.EgyebFenyKabelUjTipus = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
 
                             case "Tenylegesen_beepitett_kabel_12_szalas_db": fh.TenyKabel12 = tv.Value.ToString().Split('=')[1]; continue;
                             case "Tenylegesen_beepitett_kabel_24_szalas_db": fh.TenyKabel24 = tv.Value.ToString().Split('=')[1]; continue;
@@ -273,6 +273,7 @@ namespace MellaVio.Views
 
                         .ShowAlertDialog(errorMessage);
                     }
+                    xd.Dispose();
 
                 }
 
@@ -280,6 +281,7 @@ namespace MellaVio.Views
             catch (System.Exception ex)
             {
                 System.Windows.Forms.MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -354,20 +356,23 @@ namespace MellaVio.Views
                 );
 
                 obj.XData = resBuf;
+                resBuf.Dispose();
 
                 // The message is printed before Commit; if Commit throws, it has already been
                 // shown.
                 ed.WriteMessage("\nVáltoztatások mentve");
 
-                trans.Commit();
-
-                // This runs after Commit while the object is still open inside the using block.
-                ResultBufferEnumerator rbe = obj.XData.GetEnumerator();
+                // This runs before Commit, while the object is still open in this transaction.
+                resBuf = obj.XData;
+                ResultBufferEnumerator rbe = resBuf.GetEnumerator();
 
                 while (rbe.MoveNext())
                 {
                     TypedValue typedValue = rbe.Current;
                 }
+                resBuf.Dispose();
+
+                trans.Commit();
 
                 // The checks run after the data is saved. They only warn and never block or undo
                 // the save.

@@ -204,7 +204,7 @@ namespace MellaVio.Views
                                 fh.FenyKabelUjEgyeb = item.Value.ToString().Split('=')[1];
                                 break;
                             case "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus":
-                                fh.EgyebFenyKabelUjTipus = item.Value.ToString().Split('=')[1];
+                                fh.EgyebFenyKabelUjTipus = item.Value.ToString().Split(new[] { '=' }, 2)[1];
                                 break;
                             case "Tenylegesen_beepitett_kabel_12_szalas_db":
                                 fh.TenyKabel12 = item.Value.ToString().Split('=')[1];
@@ -250,11 +250,13 @@ namespace MellaVio.Views
                                 break;
                         }
                     }
+                    RB.Dispose();
                 }
             }
             catch (System.Exception exs)
             {
                 MessageBox.Show(exs.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -335,16 +337,19 @@ namespace MellaVio.Views
 
                 // Betöltés az objektumhoz
                 dBObject.XData = RB;
+                RB.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
-                // The XData changes are kept only if this commit runs. Leaving the using block
-                // without it rolls them back.
-                tr.Commit();
-                Autodesk.AutoCAD.DatabaseServices.ResultBufferEnumerator rbe = dBObject.XData.GetEnumerator();
+                RB = dBObject.XData;
+                Autodesk.AutoCAD.DatabaseServices.ResultBufferEnumerator rbe = RB.GetEnumerator();
                 while (rbe.MoveNext())
                 {
                     TypedValue value = rbe.Current;
                 }
+                RB.Dispose();
+                // The XData changes are kept only if this commit runs. Leaving the using block
+                // without it rolls them back.
+                tr.Commit();
             }
             // The form closes only after the transaction block has ended.
             Close();

@@ -58,16 +58,18 @@ namespace MellaVio.Views
                         {
                             case "NODEEDITOR": continue;
                             case "MELLAVIO": continue;
-                            case "Szolgaltato": gh.Szolgaltato = tv.Value.ToString().Split('=')[1]; continue;
-                            case "Cim": gh.Cim = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Szolgaltato": gh.Szolgaltato = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
+                            case "Cim": gh.Cim = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
                         }
                         AcApp.ShowAlertDialog(string.Format("\"{0}\" attribútum név nem létezik a \"{1}\" layeren", at, ent.Layer));
                     }
+                    xd.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -94,6 +96,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "Szolgaltato=" + gh.Szolgaltato),
                     new TypedValue(1000, "Cim=" + gh.Cim));
                 obj.XData = rb;
+                rb.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

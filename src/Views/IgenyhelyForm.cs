@@ -75,7 +75,7 @@ namespace MellaVio.Views
                         {
                             case "NODEEDITOR": continue;
                             case "MELLAVIO": continue;
-                            case "Azonosito": ih.Azonosito = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Azonosito": ih.Azonosito = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
                             case "Tipus":
                                 ih.Tipus = tv.Value.ToString().Split('=')[1];
                                 Helper.SelectListValue(item2, at, ih.Tipus);
@@ -85,17 +85,19 @@ namespace MellaVio.Views
                                 ih.Technologia = tv.Value.ToString().Split('=')[1];
                                 Helper.SelectListValue(item4, at, ih.Technologia);
                                 continue;
-                            case "Egyeb_NGA_technologia_megnevezese": ih.EgyebNGA = tv.Value.ToString().Split('=')[1]; continue;
-                            case "Igenyhelyet_lefedo_VDSL_DSLAM_elofizetoi_eloszto_pont_azonosito": ih.DslamEepAzonosito = tv.Value.ToString().Split('=')[1]; continue;
-                            case "Igenyhelyet_lefedo_hozzaferesi_halozati_csomopont_azonosito": ih.CsomopontAzonosito = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Egyeb_NGA_technologia_megnevezese": ih.EgyebNGA = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
+                            case "Igenyhelyet_lefedo_VDSL_DSLAM_elofizetoi_eloszto_pont_azonosito": ih.DslamEepAzonosito = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
+                            case "Igenyhelyet_lefedo_hozzaferesi_halozati_csomopont_azonosito": ih.CsomopontAzonosito = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
                         }
                         AcApp.ShowAlertDialog(string.Format("\"{0}\" attribútum név nem létezik a \"{1}\" layeren", at, ent.Layer));
                     }
+                    xd.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -135,6 +137,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "Igenyhelyet_lefedo_VDSL_DSLAM_elofizetoi_eloszto_pont_azonosito=" + ih.DslamEepAzonosito),
                     new TypedValue(1000, "Igenyhelyet_lefedo_hozzaferesi_halozati_csomopont_azonosito=" + ih.CsomopontAzonosito));
                 obj.XData = rb;
+                rb.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

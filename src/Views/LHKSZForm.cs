@@ -176,7 +176,7 @@ namespace MellaVio.Views
                             case "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db": lh.FenyvezetoKabelUj144 = tv.Value.ToString().Split('=')[1]; continue;
                             case "Tenylegesen_beepitett_kabel_144_szalas_db": lh.TenyKabel144 = tv.Value.ToString().Split('=')[1]; continue;
                             case "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db": lh.FenyvezetoKabelUjEgyeb = tv.Value.ToString().Split('=')[1]; continue;
-                            case "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus": lh.EgyebFenyvezetoUjTipus = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus": lh.EgyebFenyvezetoUjTipus = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
                             case "Fenyvezeto_szal_felhasznalt_sajat_meglevo_db": lh.FenyvezetoSzalMeglevo = tv.Value.ToString().Split('=')[1]; continue;
                             case "Kotelezo_allami_tartalek_szalak_szama_db": lh.KotAllamiTartSzal = tv.Value.ToString().Split('=')[1]; continue;
                             case "Fenyvezeto_szal_berelt_db": lh.FenyvezetoSzalBerelt = tv.Value.ToString().Split('=')[1]; continue;
@@ -195,11 +195,13 @@ namespace MellaVio.Views
                         }
                         AcApp.ShowAlertDialog(string.Format("\"{0}\" attribútum név nem létezik a \"{1}\" layeren", at, ent.Layer));
                     }
+                    xd.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -256,6 +258,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "Kozintezmenyeket_ellato_l2_osszek_szama_db=" + lh.KozintEllatoL2),
                     new TypedValue(1000, "Kozintezmenyeket_ellato_l3_osszek_szama_db=" + lh.KozintEllatoL3));
                 obj.XData = rb;
+                rb.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

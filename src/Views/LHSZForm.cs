@@ -136,11 +136,11 @@ namespace MellaVio.Views
                     open_access.MyTextBox.DataBindings.Add("Text", lh, "OpenAccessSzal", false, DataSourceUpdateMode.OnPropertyChanged);
 
                     // If the object has no XData, rb is null and AsArray throws. The catch below
-                    // shows the message, and the fields stay at the defaults of a new LHSZ.
+                    // shows the message and turns OK off; the fields stay at the defaults of a new LHSZ.
                     foreach (TypedValue xDataVal in rb.AsArray())
                     {
-                        // Each entry is split on '=' and only index 0 and 1 are used, so a value
-                        // that itself contains '=' is cut off at the first '=' after the key. The
+                        // Each entry is split on '=' and only index 0 and 1 are used, so a count
+                        // is cut off at a second '='; the free-text type is split once only. The
                         // 1001 application name entries have no '=' and land in the NODEEDITOR and
                         // MELLAVIO cases as the whole string.
                         String property = xDataVal.Value.ToString().Split('=')[0];
@@ -210,7 +210,7 @@ namespace MellaVio.Views
                                 break;
 
                             case "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus":
-                                lh.EgyebFenyvezetoUjTipus = xDataVal.Value.ToString().Split('=')[1];
+                                lh.EgyebFenyvezetoUjTipus = xDataVal.Value.ToString().Split(new[] { '=' }, 2)[1];
                                 break;
 
                             case "Tenylegesen_beepitett_kabel_6_szalas_db":
@@ -273,18 +273,20 @@ namespace MellaVio.Views
                                 break;
                         }
                     }
+                    rb.Dispose();
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
         private void button_ok_Click(object sender, EventArgs e)
         {
-            // There is no try/catch here. If myId is null or invalid because SetObjectId failed,
-            // GetObject throws out of the click handler and the form stays open.
+            // There is no try/catch here. If SetObjectId failed, it has turned this button off, so
+            // an unread object is never written.
             Autodesk.AutoCAD.ApplicationServices.Document doc = Autodesk.AutoCAD.ApplicationServices.Core.Application.DocumentManager.MdiActiveDocument;
             Autodesk.AutoCAD.EditorInput.Editor ed = doc.Editor;
             Database db = doc.Database;
@@ -342,6 +344,7 @@ namespace MellaVio.Views
                 // The MELLAVIO group is rebuilt in full on every save, so any key not listed in
                 // tvs is dropped from the object even if it was read in SetObjectId.
                 dbObj.XData = rbNodeEditor;
+                rbNodeEditor.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

@@ -71,15 +71,17 @@ namespace MellaVio.Views
                                 msz.Tipus = tv.Value.ToString().Split('=')[1];
                                 Helper.SelectListValue(item2, at, msz.Tipus);
                                 continue;
-                            case "Megszakito_tipusa_egyeb": msz.TipusEgyeb = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Megszakito_tipusa_egyeb": msz.TipusEgyeb = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
                         }
                         AcApp.ShowAlertDialog(string.Format("\"{0}\" attribútum név nem létezik a \"{1}\" layeren", at, ent.Layer));
                     }
+                    xd.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -115,6 +117,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "Megszakito_tipusa=" + msz.Tipus),
                     new TypedValue(1000, "Megszakito_tipusa_egyeb=" + msz.TipusEgyeb));
                 obj.XData = rb;
+                rb.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

@@ -149,14 +149,16 @@ namespace MellaVio.Views
                                 AcApp.ShowAlertDialog(atrValue); continue;
                         }
                     }
+                    rb.Dispose();
                 }
             }
             catch (System.Exception exc)
             {
                 // Any failure while reading, such as a wrong id or an object that is not an
-                // Entity, shows only its message; the form then stays open with whatever was
-                // already bound.
+                // Entity, shows its message; the form then stays open with whatever was already
+                // bound, and OK is turned off so that a partly read model is not saved.
                 MessageBox.Show(exc.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -198,16 +200,19 @@ namespace MellaVio.Views
                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "1_32_Aktiv_splitterek_szama_db=" + onu.SplitterAkt32)
                                 );
                 acEnt.XData = buff;
+                buff.Dispose();
                 ed.WriteMessage("\nVáltoztatások mentve");
-                // Nothing is written to the drawing unless this commit runs; an exception before
-                // it leaves the object unchanged and the form open.
-                acTrans.Commit();
 
-                ResultBufferEnumerator en = acEnt.XData.GetEnumerator();
+                buff = acEnt.XData;
+                ResultBufferEnumerator en = buff.GetEnumerator();
                 while (en.MoveNext())
                 {
                     TypedValue value = en.Current;
                 }
+                buff.Dispose();
+                // Nothing is written to the drawing unless this commit runs; an exception before
+                // it leaves the object unchanged and the form open.
+                acTrans.Commit();
             }
             this.Close();
         }

@@ -178,12 +178,14 @@ namespace MellaVio.Views
                                 break;
                         }
                     }
+                    resBuf.Dispose();
                 }
 
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                this.button_ok.Enabled = false;
             }
         }
 
@@ -229,6 +231,7 @@ namespace MellaVio.Views
                                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "2_szintu_1_32_Splitterek_szama_db=" + this.sp.Szint2_32),
                                                 new TypedValue((int)DxfCode.ExtendedDataAsciiString, "2_szintu_1_64_Splitterek_szama_db=" + this.sp.Szint2_64));
                 obj.XData = regAppRes;
+                regAppRes.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

@@ -80,7 +80,7 @@ namespace MellaVio.Views
                                 tf.BefEpTip = tv.Value.ToString().Split('=')[1];
                                 Helper.SelectListValue(item1, at, tf.BefEpTip);
                                 continue;
-                            case "Befogado_epitmeny_tipusa_egyeb": tf.BefEpTipEgyeb = tv.Value.ToString().Split('=')[1]; continue;
+                            case "Befogado_epitmeny_tipusa_egyeb": tf.BefEpTipEgyeb = tv.Value.ToString().Split(new[] { '=' }, 2)[1]; continue;
                             case "Befogado_epitmeny_statusza":
                                 tf.BefEpStatusz = tv.Value.ToString().Split('=')[1];
                                 Helper.SelectListValue(item3, at, tf.BefEpStatusz);
@@ -97,11 +97,13 @@ namespace MellaVio.Views
                         }
                         AcApp.ShowAlertDialog(string.Format("\"{0}\" attribútum név nem létezik a \"{1}\" layeren", at, ent.Layer));
                     }
+                    xd.Dispose();
                 }
             }
             catch (System.Exception ex)
             {
                 MessageBox.Show(ex.Message);
+                button_ok.Enabled = false;
             }
         }
 
@@ -145,6 +147,7 @@ namespace MellaVio.Views
                     new TypedValue(1000, "Kozintezmenyeket_ellato_transzponderek_szama_db=" + tf.KozintEllatoTransz),
                     new TypedValue(1000, "Open_access_tartalek_transzponderek_szama_db=" + tf.OpenAccessTransz));
                 obj.XData = rb;
+                rb.Dispose();
 
                 ed.WriteMessage("\nVáltoztatások mentve");
 

@@ -15,6 +15,7 @@ namespace Autodesk.AutoCAD.Windows
         }
 
         public string Text { get; }
+        public System.Drawing.Icon Icon { get; set; }
         public event EventHandler Click;
     }
 
