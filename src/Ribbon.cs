@@ -17,15 +17,15 @@ namespace MellaVio
     {
         public Ribbon()
         {
-            var panel2 = new Autodesk.Windows.RibbonPanelSource();
-            panel2.Title = "Adatmódosítás";
-            var myPanel2 = new Autodesk.Windows.RibbonPanel();
-            myPanel2.Source = panel2;
+            var editPanelSource = new Autodesk.Windows.RibbonPanelSource();
+            editPanelSource.Title = "Adatmódosítás";
+            var editPanel = new Autodesk.Windows.RibbonPanel();
+            editPanel.Source = editPanelSource;
 
-            var panel3 = new Autodesk.Windows.RibbonPanelSource();
-            panel3.Title = "Export/Import";
-            var myPanel3 = new Autodesk.Windows.RibbonPanel();
-            myPanel3.Source = panel3;
+            var exportImportPanelSource = new Autodesk.Windows.RibbonPanelSource();
+            exportImportPanelSource.Title = "Export/Import";
+            var exportImportPanel = new Autodesk.Windows.RibbonPanel();
+            exportImportPanel.Source = exportImportPanelSource;
             //add tab to ribbon
             var ribbon = Autodesk.Windows.ComponentManager.Ribbon;
             // The Id is what identifies this tab among the ribbon's tabs, so keep it fixed when
@@ -37,76 +37,76 @@ namespace MellaVio
             // additions because the panels are held by reference.
             ribbon.Tabs.Add(tab);
             //add panel to tab
-            tab.Panels.Add(myPanel2);
-            tab.Panels.Add(myPanel3);
+            tab.Panels.Add(editPanel);
+            tab.Panels.Add(exportImportPanel);
            
             //add item to panel
 
             //Button1
-            var btn4 = new Autodesk.Windows.RibbonButton();
+            var trackButton = new Autodesk.Windows.RibbonButton();
             // This text is also the key RibbonCommandHandler.Execute switches on, so any change
             // here must be made there too or the button will do nothing.
-            btn4.Text = "Vonalszerű objektum";
+            trackButton.Text = "Vonalszerű objektum";
 
-            btn4.ShowText = true;
-            btn4.ShowImage = true;
-            btn4.Orientation = System.Windows.Controls.Orientation.Vertical;
-            btn4.Size = Autodesk.Windows.RibbonItemSize.Large;
-            btn4.MinWidth = 140;
+            trackButton.ShowText = true;
+            trackButton.ShowImage = true;
+            trackButton.Orientation = System.Windows.Controls.Orientation.Vertical;
+            trackButton.Size = Autodesk.Windows.RibbonItemSize.Large;
+            trackButton.MinWidth = 140;
            
-            btn4.LargeImage = Images.getBitmap(Properties.Resources.vonalas);
+            trackButton.LargeImage = Images.getBitmap(Properties.Resources.vonalas);
             // Every button shares one handler type; the pressed button itself arrives as the
             // command parameter and its Text picks the action.
-            btn4.CommandHandler = new RibbonCommandHandler();
+            trackButton.CommandHandler = new RibbonCommandHandler();
          
 
-            var btn5 = new Autodesk.Windows.RibbonButton();
+            var nodeButton = new Autodesk.Windows.RibbonButton();
             // Must match the "Pontszerű objektum" case in RibbonCommandHandler.Execute.
-            btn5.Text = "Pontszerű objektum";
+            nodeButton.Text = "Pontszerű objektum";
 
-            btn5.ShowText = true;
-            btn5.ShowImage = true;
-            btn5.Orientation = System.Windows.Controls.Orientation.Vertical;
-            btn5.Size = Autodesk.Windows.RibbonItemSize.Large;
-            btn5.MinWidth = 140;
+            nodeButton.ShowText = true;
+            nodeButton.ShowImage = true;
+            nodeButton.Orientation = System.Windows.Controls.Orientation.Vertical;
+            nodeButton.Size = Autodesk.Windows.RibbonItemSize.Large;
+            nodeButton.MinWidth = 140;
             
-            btn5.LargeImage = Images.getBitmap(Properties.Resources.csomopont);
-            btn5.CommandHandler = new RibbonCommandHandler();
+            nodeButton.LargeImage = Images.getBitmap(Properties.Resources.csomopont);
+            nodeButton.CommandHandler = new RibbonCommandHandler();
 
             //Button2
-            var btn6 = new Autodesk.Windows.RibbonButton();
+            var exportButton = new Autodesk.Windows.RibbonButton();
             // Must match the "Export" case in RibbonCommandHandler.Execute.
-            btn6.Text = "Export";
+            exportButton.Text = "Export";
 
-            btn6.ShowText = true;
-            btn6.ShowImage = true;
-            btn6.Orientation = System.Windows.Controls.Orientation.Vertical;
-            btn6.Size = Autodesk.Windows.RibbonItemSize.Large;
-            btn6.MinWidth = 80;
+            exportButton.ShowText = true;
+            exportButton.ShowImage = true;
+            exportButton.Orientation = System.Windows.Controls.Orientation.Vertical;
+            exportButton.Size = Autodesk.Windows.RibbonItemSize.Large;
+            exportButton.MinWidth = 80;
             
-            btn6.LargeImage = Images.getBitmap(Properties.Resources.export);
-            btn6.CommandHandler = new RibbonCommandHandler();
+            exportButton.LargeImage = Images.getBitmap(Properties.Resources.export);
+            exportButton.CommandHandler = new RibbonCommandHandler();
 
-            var btn7 = new Autodesk.Windows.RibbonButton();
+            var importButton = new Autodesk.Windows.RibbonButton();
             // Must match the "Import" case in RibbonCommandHandler.Execute.
-            btn7.Text = "Import";
+            importButton.Text = "Import";
 
-            btn7.ShowText = true;
-            btn7.ShowImage = true;
-            btn7.Orientation = System.Windows.Controls.Orientation.Vertical;
-            btn7.Size = Autodesk.Windows.RibbonItemSize.Large;
-            btn7.MinWidth = 80;
+            importButton.ShowText = true;
+            importButton.ShowImage = true;
+            importButton.Orientation = System.Windows.Controls.Orientation.Vertical;
+            importButton.Size = Autodesk.Windows.RibbonItemSize.Large;
+            importButton.MinWidth = 80;
            
-            btn7.LargeImage = Images.getBitmap(Properties.Resources.import);
-            btn7.CommandHandler = new RibbonCommandHandler();
+            importButton.LargeImage = Images.getBitmap(Properties.Resources.import);
+            importButton.CommandHandler = new RibbonCommandHandler();
 
-            panel2.Items.Add(btn4);
-            panel2.Items.Add(new Autodesk.Windows.RibbonSeparator());
-            panel2.Items.Add(btn5);
+            editPanelSource.Items.Add(trackButton);
+            editPanelSource.Items.Add(new Autodesk.Windows.RibbonSeparator());
+            editPanelSource.Items.Add(nodeButton);
 
-            panel3.Items.Add(btn6);
-            panel3.Items.Add(new Autodesk.Windows.RibbonSeparator());
-            panel3.Items.Add(btn7);
+            exportImportPanelSource.Items.Add(exportButton);
+            exportImportPanelSource.Items.Add(new Autodesk.Windows.RibbonSeparator());
+            exportImportPanelSource.Items.Add(importButton);
            
             // Brings the new tab to the front as soon as it is built.
             tab.IsActive = true;
