@@ -109,15 +109,15 @@ namespace MellaVio.Views
                 Helper.AddRegAppTableRecord(tr, db, "MELLAVIO");
                 Helper.AddRegAppTableRecord(tr, db, "NODEEDITOR");
                 // A group with the application name alone removes that application's data.
-                ResultBuffer rb = new ResultBuffer(new TypedValue(1001, "NODEEDITOR"));
+                ResultBuffer rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 obj.XData = rb;
                 rb.Dispose();
-                rb = new ResultBuffer(new TypedValue(1001, "MELLAVIO"),
-                    new TypedValue(1000, "Fenyvezeto_szal_berelt_db=" + bhk.FenyvetoSzalBerelt),
-                    new TypedValue(1000, "Lambda_ujonnan_telepitett_db=" + bhk.LambdaUj),
-                    new TypedValue(1000, "Lambda_berelt_db=" + bhk.LambdaBerelt),
-                    new TypedValue(1000, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + bhk.Tartalek),
-                    new TypedValue(1000, "Lambda_tartalek_db=" + bhk.LambdaTartalek));
+                rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_szal_berelt_db=" + bhk.FenyvetoSzalBerelt),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_ujonnan_telepitett_db=" + bhk.LambdaUj),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_berelt_db=" + bhk.LambdaBerelt),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + bhk.Tartalek),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_tartalek_db=" + bhk.LambdaTartalek));
                 obj.XData = rb;
                 rb.Dispose();
 

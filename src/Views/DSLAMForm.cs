@@ -136,17 +136,17 @@ namespace MellaVio.Views
                 // the object; the next assignment then replaces the MELLAVIO data. Assignments
                 // merge per application, so data under other applications stays.
                 ResultBuffer rb = new ResultBuffer();
-                rb.Add(new TypedValue(1001, "NODEEDITOR"));
+                rb.Add(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 o.XData = rb;
                 rb.Dispose();
                 // Each 1000 entry is written as "name=value", the same format SetObjectId parses
                 // back. The names must match its case labels, or a reload reports them as unknown.
-                rb = new ResultBuffer(new TypedValue(1001, "MELLAVIO"), //regapps list in data
-                    new TypedValue(1000, "Azonosito=" + ds.Azonosito),
-                    new TypedValue(1000, "VDSL2_DSLAM_ujonnan_telepitett_db=" + ds.Dslam_uj),
-                    new TypedValue(1000, "VDSL2_DSLAM_felhasznalt_meglevo_db=" + ds.Dslam_megl),
-                    new TypedValue(1000, "VDSL2_port_ujonnan_telepitett_db=" + ds.Port_uj),
-                    new TypedValue(1000, "VDSL2_port_felhasznalt_meglevo_db=" + ds.Port_megl));
+                rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"), //regapps list in data
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Azonosito=" + ds.Azonosito),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "VDSL2_DSLAM_ujonnan_telepitett_db=" + ds.Dslam_uj),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "VDSL2_DSLAM_felhasznalt_meglevo_db=" + ds.Dslam_megl),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "VDSL2_port_ujonnan_telepitett_db=" + ds.Port_uj),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "VDSL2_port_felhasznalt_meglevo_db=" + ds.Port_megl));
                 o.XData = rb;
                 rb.Dispose();
 

@@ -109,13 +109,13 @@ namespace MellaVio.Views
                 Helper.AddRegAppTableRecord(tr, db, "MELLAVIO");
                 Helper.AddRegAppTableRecord(tr, db, "NODEEDITOR");
                 // A group with the application name alone removes that application's data.
-                ResultBuffer rb = new ResultBuffer(new TypedValue(1001, "NODEEDITOR"));
+                ResultBuffer rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 obj.XData = rb;
                 rb.Dispose();
-                rb = new ResultBuffer(new TypedValue(1001, "MELLAVIO"),
-                    new TypedValue(1000, "Befogado_epitmeny_tipusa=" + eep.Tipus),
-                    new TypedValue(1000, "Befogado_epitmeny_tipusa_egyeb=" + eep.TipusEgyeb),
-                    new TypedValue(1000, "Befogado_epitmeny_statusza=" + eep.Statusz));
+                rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Befogado_epitmeny_tipusa=" + eep.Tipus),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Befogado_epitmeny_tipusa_egyeb=" + eep.TipusEgyeb),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Befogado_epitmeny_statusza=" + eep.Statusz));
                 obj.XData = rb;
                 rb.Dispose();
 

@@ -307,7 +307,7 @@ namespace MellaVio.Views
                 // Assigning XData replaces only the sections for the application names it
                 // contains. This writes an empty NODEEDITOR section, so whatever NODEEDITOR data
                 // the object had is cleared. The MELLAVIO section is written separately below.
-                resBuf.Add(new TypedValue(1001, "NODEEDITOR"));
+                resBuf.Add(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 obj.XData = resBuf;
                 resBuf.Dispose();
 
@@ -315,44 +315,44 @@ namespace MellaVio.Views
                 // after the '='. On reload that gives an empty string, not a missing entry. The
                 // order here does not matter to the reader, which matches by name.
                 resBuf = new ResultBuffer(
-                    new TypedValue(1001, "MELLAVIO"),
-                    new TypedValue(1000, "Cso_ujonnan_telepitett_db=" + fh.CsoUj),
-                    new TypedValue(1000, "Cso_felhasznalt_sajat_meglevo_db=" + fh.CsoMeglevo),
-                    new TypedValue(1000, "Cso_berelt_db=" + fh.CsoBerelt),
-                    new TypedValue(1000, "Belescsokent_behuzott_uj_cso_db=" + fh.BelesCso),
-                    new TypedValue(1000, "Ures_tartalek_belescsovek_szama_db=" + fh.Tartalek),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_12_szalas_db=" + fh.FenyKabel12),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_24_szalas_db=" + fh.FenyKabel24),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_48_szalas_db=" + fh.FenyKabel48),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_72_szalas_db=" + fh.FenyKabel72),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_96_szalas_db=" + fh.FenyKabel96),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db=" + fh.FenyKabel144),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db=" + fh.FenyKabelUjEgyeb),
-                    new TypedValue(1000, "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=" + fh.EgyebFenyKabelUjTipus),
-                    new TypedValue(1000, "Fenyvezeto_szal_felhasznalt_sajat_meglevo_db=" + fh.FenyvezetoSzalMeglevo),
-                    new TypedValue(1000, "Fenyvezeto_szal_berelt_db=" + fh.FenyvezetoSzalBerelt),
-                    new TypedValue(1000, "Lambda_ujonnan_telepitett_db=" + fh.LambdaUj),
-                    new TypedValue(1000, "Lambda_felhasznalt_sajat_meglevo_db=" + fh.LambdaMegl),
-                    new TypedValue(1000, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + fh.TartalekSzal),
-                    new TypedValue(1000, "Lambda_tartalek_db=" + fh.LambdaTartalek),
+                    new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Cso_ujonnan_telepitett_db=" + fh.CsoUj),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Cso_felhasznalt_sajat_meglevo_db=" + fh.CsoMeglevo),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Cso_berelt_db=" + fh.CsoBerelt),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Belescsokent_behuzott_uj_cso_db=" + fh.BelesCso),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Ures_tartalek_belescsovek_szama_db=" + fh.Tartalek),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_12_szalas_db=" + fh.FenyKabel12),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_24_szalas_db=" + fh.FenyKabel24),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_48_szalas_db=" + fh.FenyKabel48),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_72_szalas_db=" + fh.FenyKabel72),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_96_szalas_db=" + fh.FenyKabel96),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db=" + fh.FenyKabel144),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db=" + fh.FenyKabelUjEgyeb),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=" + fh.EgyebFenyKabelUjTipus),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_szal_felhasznalt_sajat_meglevo_db=" + fh.FenyvezetoSzalMeglevo),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_szal_berelt_db=" + fh.FenyvezetoSzalBerelt),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_ujonnan_telepitett_db=" + fh.LambdaUj),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_felhasznalt_sajat_meglevo_db=" + fh.LambdaMegl),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + fh.TartalekSzal),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Lambda_tartalek_db=" + fh.LambdaTartalek),
 
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_12_szalas_db=" + fh.TenyKabel12),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_24_szalas_db=" + fh.TenyKabel24),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_48_szalas_db=" + fh.TenyKabel48),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_72_szalas_db=" + fh.TenyKabel72),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_96_szalas_db=" + fh.TenyKabel96),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_144_szalas_db=" + fh.TenyKabel144),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_12_szalas_db=" + fh.TenyKabel12),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_24_szalas_db=" + fh.TenyKabel24),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_48_szalas_db=" + fh.TenyKabel48),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_72_szalas_db=" + fh.TenyKabel72),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_96_szalas_db=" + fh.TenyKabel96),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_144_szalas_db=" + fh.TenyKabel144),
 
-                    new TypedValue(1000, "Kotelezo_allami_tartalek_szalak_szama_db=" + fh.KotAllamiTartSzal),
-                    new TypedValue(1000, "Kozintezmenyeket_ellato_szalak_szama_db=" + fh.KozintEllatoSzal),
-                    new TypedValue(1000, "Open_access_szalak_szama_db=" + fh.OpenAccessSzal),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kotelezo_allami_tartalek_szalak_szama_db=" + fh.KotAllamiTartSzal),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kozintezmenyeket_ellato_szalak_szama_db=" + fh.KozintEllatoSzal),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Open_access_szalak_szama_db=" + fh.OpenAccessSzal),
 
-                    new TypedValue(1000, "Kotelezo_allami_tartalek_lambdak_szama_db=" + fh.KotAllamiTartLambda),
-                    new TypedValue(1000, "Kozintezmenyeket_ellato_lambdak_szama_db=" + fh.KozintEllatoLambda),
-                    new TypedValue(1000, "Open_access_lambdak_szama_db=" + fh.OpenAccessLambda),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kotelezo_allami_tartalek_lambdak_szama_db=" + fh.KotAllamiTartLambda),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kozintezmenyeket_ellato_lambdak_szama_db=" + fh.KozintEllatoLambda),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Open_access_lambdak_szama_db=" + fh.OpenAccessLambda),
 
-                    new TypedValue(1000, "Kozintezmenyeket_ellato_l2_osszek_szama_db=" + fh.KozintEllatoL2),
-                    new TypedValue(1000, "Kozintezmenyeket_ellato_l3_osszek_szama_db=" + fh.KozintEllatoL3)
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kozintezmenyeket_ellato_l2_osszek_szama_db=" + fh.KozintEllatoL2),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kozintezmenyeket_ellato_l3_osszek_szama_db=" + fh.KozintEllatoL3)
                 );
 
                 obj.XData = resBuf;

@@ -301,38 +301,38 @@ namespace MellaVio.Views
                 // and loses that value when loading.
                 RB = new ResultBuffer
                     (
-                    new TypedValue(1001, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
 
                     // Csövek
-                    new TypedValue(1000, "Cso_ujonnan_telepitett_db=" + fh.CsoUj),
-                    new TypedValue(1000, "Cso_felhasznalt_sajat_meglevo_db=" + fh.CsoMeglevo),
-                    new TypedValue(1000, "Cso_berelt_db=" + fh.CsoBerelt),
-                    new TypedValue(1000, "Belescsokent_behuzott_uj_cso_db=" + fh.BelesCso),
-                    new TypedValue(1000, "Ures_tartalek_belescsovek_szama_db=" + fh.Tartalek),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Cso_ujonnan_telepitett_db=" + fh.CsoUj),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Cso_felhasznalt_sajat_meglevo_db=" + fh.CsoMeglevo),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Cso_berelt_db=" + fh.CsoBerelt),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Belescsokent_behuzott_uj_cso_db=" + fh.BelesCso),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Ures_tartalek_belescsovek_szama_db=" + fh.Tartalek),
 
                     // Kábelek
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_12_szalas_db=" + fh.FenyKabel12),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_24_szalas_db=" + fh.FenyKabel24),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_48_szalas_db=" + fh.FenyKabel48),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_72_szalas_db=" + fh.FenyKabel72),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_96_szalas_db=" + fh.FenyKabel96),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db=" + fh.FenyKabel144),
-                    new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db=" + fh.FenyKabelUjEgyeb),
-                    new TypedValue(1000, "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=" + fh.EgyebFenyKabelUjTipus),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_12_szalas_db=" + fh.FenyKabel12),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_24_szalas_db=" + fh.FenyKabel24),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_48_szalas_db=" + fh.FenyKabel48),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_72_szalas_db=" + fh.FenyKabel72),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_96_szalas_db=" + fh.FenyKabel96),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db=" + fh.FenyKabel144),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db=" + fh.FenyKabelUjEgyeb),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=" + fh.EgyebFenyKabelUjTipus),
 
-                    new TypedValue(1000, "Fenyvezeto_szal_felhasznalt_meglevo_db=" + fh.FenyvezetoSzalMeglevo),
-                    new TypedValue(1000, "Fenyvezeto_szal_berelt_db=" + fh.FenyvezetoSzalBerelt),
-                    new TypedValue(1000, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + fh.TartalekSzal),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_szal_felhasznalt_meglevo_db=" + fh.FenyvezetoSzalMeglevo),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_szal_berelt_db=" + fh.FenyvezetoSzalBerelt),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + fh.TartalekSzal),
 
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_12_szalas_db=" + fh.TenyKabel12),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_24_szalas_db=" + fh.TenyKabel24),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_48_szalas_db=" + fh.TenyKabel48),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_72_szalas_db=" + fh.TenyKabel72),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_96_szalas_db=" + fh.TenyKabel96),
-                    new TypedValue(1000, "Tenylegesen_beepitett_kabel_144_szalas_db=" + fh.TenyKabel144),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_12_szalas_db=" + fh.TenyKabel12),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_24_szalas_db=" + fh.TenyKabel24),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_48_szalas_db=" + fh.TenyKabel48),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_72_szalas_db=" + fh.TenyKabel72),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_96_szalas_db=" + fh.TenyKabel96),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_144_szalas_db=" + fh.TenyKabel144),
 
-                    new TypedValue(1000, "Kozintezmenyeket_ellato_szalak_szama_db=" + fh.KozintEllatoSzal),
-                    new TypedValue(1000, "Open_access_szalak_szama_db=" + fh.OpenAccessSzal)
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kozintezmenyeket_ellato_szalak_szama_db=" + fh.KozintEllatoSzal),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Open_access_szalak_szama_db=" + fh.OpenAccessSzal)
                     );
 
                 // Betöltés az objektumhoz

@@ -89,12 +89,12 @@ namespace MellaVio.Views
                 Helper.AddRegAppTableRecord(tr, db, "MELLAVIO");
                 Helper.AddRegAppTableRecord(tr, db, "NODEEDITOR");
                 // A group with the application name alone removes that application's data.
-                ResultBuffer rb = new ResultBuffer(new TypedValue(1001, "NODEEDITOR"));
+                ResultBuffer rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 obj.XData = rb;
                 rb.Dispose();
-                rb = new ResultBuffer(new TypedValue(1001, "MELLAVIO"),
-                    new TypedValue(1000, "Szolgaltato=" + gh.Szolgaltato),
-                    new TypedValue(1000, "Cim=" + gh.Cim));
+                rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Szolgaltato=" + gh.Szolgaltato),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Cim=" + gh.Cim));
                 obj.XData = rb;
                 rb.Dispose();
 

@@ -125,17 +125,17 @@ namespace MellaVio.Views
                 Helper.AddRegAppTableRecord(tr, db, "MELLAVIO");
                 Helper.AddRegAppTableRecord(tr, db, "NODEEDITOR");
                 // A group with the application name alone removes that application's data.
-                ResultBuffer rb = new ResultBuffer(new TypedValue(1001, "NODEEDITOR"));
+                ResultBuffer rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 obj.XData = rb;
                 rb.Dispose();
-                rb = new ResultBuffer(new TypedValue(1001, "MELLAVIO"),
-                    new TypedValue(1000, "Azonosito=" + ih.Azonosito),
-                    new TypedValue(1000, "Tipus=" + ih.Tipus),
-                    new TypedValue(1000, "Szolgaltatasi_vegpontszam_db=" + ih.VegpontSzam),
-                    new TypedValue(1000, "Igenyhelyet_lefedo_technologia=" + ih.Technologia),
-                    new TypedValue(1000, "Egyeb_NGA_technologia_megnevezese=" + ih.EgyebNGA),
-                    new TypedValue(1000, "Igenyhelyet_lefedo_VDSL_DSLAM_elofizetoi_eloszto_pont_azonosito=" + ih.DslamEepAzonosito),
-                    new TypedValue(1000, "Igenyhelyet_lefedo_hozzaferesi_halozati_csomopont_azonosito=" + ih.CsomopontAzonosito));
+                rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Azonosito=" + ih.Azonosito),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tipus=" + ih.Tipus),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Szolgaltatasi_vegpontszam_db=" + ih.VegpontSzam),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Igenyhelyet_lefedo_technologia=" + ih.Technologia),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Egyeb_NGA_technologia_megnevezese=" + ih.EgyebNGA),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Igenyhelyet_lefedo_VDSL_DSLAM_elofizetoi_eloszto_pont_azonosito=" + ih.DslamEepAzonosito),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Igenyhelyet_lefedo_hozzaferesi_halozati_csomopont_azonosito=" + ih.CsomopontAzonosito));
                 obj.XData = rb;
                 rb.Dispose();
 

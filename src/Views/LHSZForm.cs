@@ -300,7 +300,7 @@ namespace MellaVio.Views
                 Helper.AddRegAppTableRecord(tr, db, "NODEEDITOR");
 
                 ResultBuffer rbNodeEditor = new ResultBuffer(
-                                    new TypedValue(1001, "NODEEDITOR"));
+                                    new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 // Setting XData for one registered application replaces only that application's
                 // group, so this writes an empty NODEEDITOR group first and the MELLAVIO group
                 // is written separately below.
@@ -311,34 +311,34 @@ namespace MellaVio.Views
                 // means growing this array and adding a matching case in SetObjectId, or the value
                 // is written but never read back.
                 TypedValue[] tvs = new TypedValue[23];
-                tvs[0] = new TypedValue(1001, "MELLAVIO");
+                tvs[0] = new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO");
 
                 //dropdown xdata hozzáadása
                 item1.MyComboBox.SelectedIndex = item1.MyComboBox.FindStringExact(lh.OszlopsorStatusza);
-                tvs[1] = new TypedValue(1000, "Oszlopsor_statusza=" + lh.OszlopsorStatusza);
+                tvs[1] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Oszlopsor_statusza=" + lh.OszlopsorStatusza);
 
                 //textboxok xdata hozzáadása
-                tvs[2] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_6_szalas_db=" + lh.FenyvezetoKabelUj6);
-                tvs[3] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_12_szalas_db=" + lh.FenyvezetoKabelUj12);
-                tvs[4] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_24_szalas_db=" + lh.FenyvezetoKabelUj24);
-                tvs[5] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_48_szalas_db=" + lh.FenyvezetoKabelUj48);
-                tvs[6] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_72_szalas_db=" + lh.FenyvezetoKabelUj72);
-                tvs[7] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_96_szalas_db=" + lh.FenyvezetoKabelUj96);
-                tvs[8] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db=" + lh.FenyvezetoKabelUj144);
-                tvs[9] = new TypedValue(1000, "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db=" + lh.FenyvezetoKabelUjEgyeb);
-                tvs[10] = new TypedValue(1000, "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=" + lh.EgyebFenyvezetoUjTipus);
-                tvs[11] = new TypedValue(1000, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + lh.Tartalek);
-                tvs[12] = new TypedValue(1000, "Fenyvezeto_szal_felhasznalt_sajat_meglevo_db=" + lh.FenyvezetoSzalMeglevo);
-                tvs[13] = new TypedValue(1000, "Fenyvezeto_szal_berelt_db=" + lh.FenyvezetoSzalBerelt);
-                tvs[14] = new TypedValue(1000, "Tenylegesen_beepitett_kabel_6_szalas_db=" + lh.TenyKabel6);
-                tvs[15] = new TypedValue(1000, "Tenylegesen_beepitett_kabel_12_szalas_db=" + lh.TenyKabel12);
-                tvs[16] = new TypedValue(1000, "Tenylegesen_beepitett_kabel_24_szalas_db=" + lh.TenyKabel24);
-                tvs[17] = new TypedValue(1000, "Tenylegesen_beepitett_kabel_48_szalas_db=" + lh.TenyKabel48);
-                tvs[18] = new TypedValue(1000, "Tenylegesen_beepitett_kabel_72_szalas_db=" + lh.TenyKabel72);
-                tvs[19] = new TypedValue(1000, "Tenylegesen_beepitett_kabel_96_szalas_db=" + lh.TenyKabel96);
-                tvs[20] = new TypedValue(1000, "Tenylegesen_beepitett_kabel_144_szalas_db=" + lh.TenyKabel144);
-                tvs[21] = new TypedValue(1000, "Kozintezmenyeket_ellato_szalak_szama_db=" + lh.KozintEllatoSzal);
-                tvs[22] = new TypedValue(1000, "Open_access_szalak_szama_db=" + lh.OpenAccessSzal);
+                tvs[2] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_6_szalas_db=" + lh.FenyvezetoKabelUj6);
+                tvs[3] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_12_szalas_db=" + lh.FenyvezetoKabelUj12);
+                tvs[4] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_24_szalas_db=" + lh.FenyvezetoKabelUj24);
+                tvs[5] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_48_szalas_db=" + lh.FenyvezetoKabelUj48);
+                tvs[6] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_72_szalas_db=" + lh.FenyvezetoKabelUj72);
+                tvs[7] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_96_szalas_db=" + lh.FenyvezetoKabelUj96);
+                tvs[8] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_144_szalas_db=" + lh.FenyvezetoKabelUj144);
+                tvs[9] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_ujonnan_telepitett_egyeb_szal_db=" + lh.FenyvezetoKabelUjEgyeb);
+                tvs[10] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Egyeb_fenyvezeto_kabel_ujonnan_telepitett_tipus=" + lh.EgyebFenyvezetoUjTipus);
+                tvs[11] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_kabel_tartalek_szalak_szama_db=" + lh.Tartalek);
+                tvs[12] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_szal_felhasznalt_sajat_meglevo_db=" + lh.FenyvezetoSzalMeglevo);
+                tvs[13] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Fenyvezeto_szal_berelt_db=" + lh.FenyvezetoSzalBerelt);
+                tvs[14] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_6_szalas_db=" + lh.TenyKabel6);
+                tvs[15] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_12_szalas_db=" + lh.TenyKabel12);
+                tvs[16] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_24_szalas_db=" + lh.TenyKabel24);
+                tvs[17] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_48_szalas_db=" + lh.TenyKabel48);
+                tvs[18] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_72_szalas_db=" + lh.TenyKabel72);
+                tvs[19] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_96_szalas_db=" + lh.TenyKabel96);
+                tvs[20] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Tenylegesen_beepitett_kabel_144_szalas_db=" + lh.TenyKabel144);
+                tvs[21] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kozintezmenyeket_ellato_szalak_szama_db=" + lh.KozintEllatoSzal);
+                tvs[22] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Open_access_szalak_szama_db=" + lh.OpenAccessSzal);
 
                 rbNodeEditor = new ResultBuffer(tvs);
                 // The MELLAVIO group is rebuilt in full on every save, so any key not listed in

@@ -109,13 +109,13 @@ namespace MellaVio.Views
                 Helper.AddRegAppTableRecord(tr, db, "MELLAVIO");
                 Helper.AddRegAppTableRecord(tr, db, "NODEEDITOR");
                 // A group with the application name alone removes that application's data.
-                ResultBuffer rb = new ResultBuffer(new TypedValue(1001, "NODEEDITOR"));
+                ResultBuffer rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 obj.XData = rb;
                 rb.Dispose();
-                rb = new ResultBuffer(new TypedValue(1001, "MELLAVIO"),
-                    new TypedValue(1000, "Megszakitas_modja=" + msz.Mod),
-                    new TypedValue(1000, "Megszakito_tipusa=" + msz.Tipus),
-                    new TypedValue(1000, "Megszakito_tipusa_egyeb=" + msz.TipusEgyeb));
+                rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Megszakitas_modja=" + msz.Mod),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Megszakito_tipusa=" + msz.Tipus),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Megszakito_tipusa_egyeb=" + msz.TipusEgyeb));
                 obj.XData = rb;
                 rb.Dispose();
 

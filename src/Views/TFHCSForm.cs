@@ -135,17 +135,17 @@ namespace MellaVio.Views
                 Helper.AddRegAppTableRecord(tr, db, "MELLAVIO");
                 Helper.AddRegAppTableRecord(tr, db, "NODEEDITOR");
                 // A group with the application name alone removes that application's data.
-                ResultBuffer rb = new ResultBuffer(new TypedValue(1001, "NODEEDITOR"));
+                ResultBuffer rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "NODEEDITOR"));
                 obj.XData = rb;
                 rb.Dispose();
-                rb = new ResultBuffer(new TypedValue(1001, "MELLAVIO"),
-                    new TypedValue(1000, "Befogado_epitmeny_tipusa=" + tf.BefEpTip),
-                    new TypedValue(1000, "Befogado_epitmeny_tipusa_egyeb=" + tf.BefEpTipEgyeb),
-                    new TypedValue(1000, "Befogado_epitmeny_statusza=" + tf.BefEpStatusz),
-                    new TypedValue(1000, "Vezetek_nelkuli_backhaul=" + (tf.Backhaul ? "igen" : "nem")),
-                    new TypedValue(1000, "Kotelezo_allami_tartalek_transzponderek_szama_db=" + tf.KotAllamiTartTransz),
-                    new TypedValue(1000, "Kozintezmenyeket_ellato_transzponderek_szama_db=" + tf.KozintEllatoTransz),
-                    new TypedValue(1000, "Open_access_tartalek_transzponderek_szama_db=" + tf.OpenAccessTransz));
+                rb = new ResultBuffer(new TypedValue((int)DxfCode.ExtendedDataRegAppName, "MELLAVIO"),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Befogado_epitmeny_tipusa=" + tf.BefEpTip),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Befogado_epitmeny_tipusa_egyeb=" + tf.BefEpTipEgyeb),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Befogado_epitmeny_statusza=" + tf.BefEpStatusz),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Vezetek_nelkuli_backhaul=" + (tf.Backhaul ? "igen" : "nem")),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kotelezo_allami_tartalek_transzponderek_szama_db=" + tf.KotAllamiTartTransz),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Kozintezmenyeket_ellato_transzponderek_szama_db=" + tf.KozintEllatoTransz),
+                    new TypedValue((int)DxfCode.ExtendedDataAsciiString, "Open_access_tartalek_transzponderek_szama_db=" + tf.OpenAccessTransz));
                 obj.XData = rb;
                 rb.Dispose();
 
