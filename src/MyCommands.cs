@@ -10,7 +10,6 @@ using Autodesk.AutoCAD.ApplicationServices;
 using System.IO;
 using System.Text;
 using MellaVio.Structures;
-using MellaVio;
 using System.Threading;
 using System.ComponentModel;
 using AutoCAD = Autodesk.AutoCAD.ApplicationServices.Application;
@@ -86,7 +85,6 @@ namespace MellaVio
                                     // assign to it in the same transaction.
                                     DBObject dbObj = Trans.GetObject(oneId, OpenMode.ForWrite);
                                     Entity entity = (Entity)dbObj;
-                                    Database db = doc.Database;
                                     if (dbObj.XData == null)
                                     {
                                         // New objects have no XData yet, and the forms expect the
@@ -210,11 +208,8 @@ namespace MellaVio
         /// </summary>
         static System.Drawing.Point StartLocation(int height, int width)
         {
-            System.Windows.Size size = AutoCAD.MainWindow.DeviceIndependentSize;
-            System.Drawing.Point autocadCenterPt = new System.Drawing.Point((int)size.Width / 2, (int)AutoCAD.MainWindow.DeviceIndependentSize.Height / 2);
             System.Windows.Point autocadLoc = AutoCAD.MainWindow.DeviceIndependentLocation;
-            System.Drawing.Point autocadUpperLeftPt = new System.Drawing.Point((int)autocadLoc.X + 100, (int)AutoCAD.MainWindow.DeviceIndependentLocation.Y + 100);
-            return autocadUpperLeftPt;
+            return new System.Drawing.Point((int)autocadLoc.X + 100, (int)autocadLoc.Y + 100);
         }
 
         /// <summary>
@@ -263,7 +258,6 @@ namespace MellaVio
                                     {
                                         DBObject dbObj = Trans.GetObject(oneId, OpenMode.ForWrite);
                                         Entity entity = (Entity)dbObj;
-                                        Database db = doc.Database;
                                         if (dbObj.XData == null)
                                         {
                                             CreateXData(ref dbObj, entity.Layer);
@@ -396,8 +390,6 @@ namespace MellaVio
         [CommandMethod("ExportCSV", CommandFlags.Modal)]
         public static void ExportCSVCommand()
         {
-            Document doc = AutoCAD.DocumentManager.MdiActiveDocument;
-            Editor ed = doc.Editor;
             try
             {
                 using (FolderBrowserDialog dialog = new FolderBrowserDialog())
@@ -406,8 +398,7 @@ namespace MellaVio
                     {
                         // Layers are exported one after another on the command thread, despite the
                         // method name.
-                        List<string> layers = Helper.Layers;
-                        foreach (string layer in layers)
+                        foreach (string layer in Helper.Layers)
                         {
                             exportThread(layer, dialog);
                         }
@@ -576,7 +567,6 @@ namespace MellaVio
                                             CreateXData(ref obj, entity.Layer);
                                         }
 
-                                        String xDataItemsMellaVio = obj.XData.AsArray()[0].Value.ToString();
                                         // Entry 0 is the application name, so attribute strings
                                         // start at index 1.
                                         TypedValue[] xDataItems = obj.XData.AsArray();
@@ -588,7 +578,7 @@ namespace MellaVio
                                         // yields an empty column.
                                         for (int i = 0; i < att.Count; i++)
                                         {
-                                            dict.Add(att[i].ToString(), "");
+                                            dict.Add(att[i], "");
                                         }
 
                                         for (int i = 1; i < xDataItems.LongLength; i++)
@@ -596,7 +586,7 @@ namespace MellaVio
                                             // Each XData string has the form "name=value". The
                                             // value is the text after the first '=', and an
                                             // entry without '=' gives an empty value.
-                                            String[] line = obj.XData.AsArray()[i].Value.ToString().Split(new[] { '=' }, 2);
+                                            String[] line = xDataItems[i].Value.ToString().Split(new[] { '=' }, 2);
                                             string key = line[0];
                                             string value = "";
 
@@ -1287,7 +1277,7 @@ namespace MellaVio
         /// Writes every readable property of an object to a comma-separated file, grouped by class
         /// from the root of the type hierarchy down to the object's own type.
         /// </summary>
-        static void Dump3(DBObject obj)
+        static void DumpProperties(DBObject obj)
         {
             List<Type> hierarchy = new List<Type>();
 
@@ -1413,16 +1403,16 @@ namespace MellaVio
 
                             foreach (string s in lines)
                             {
-                                string[] strangs = s.Split(';');
+                                string[] fields = s.Split(';');
 
                                 // A header row fills both the column list and the value map. A
                                 // second "Handle" row in the same file would append its columns
                                 // again and throw on the duplicate key in beiras.
-                                if (strangs[0] == "Handle")
+                                if (fields[0] == "Handle")
                                 {
-                                    for (int i = 1; i < strangs.Length; i++)
+                                    for (int i = 1; i < fields.Length; i++)
                                     {
-                                        attributicstekKiolvasva.Add(strangs[i]);
+                                        attributicstekKiolvasva.Add(fields[i]);
                                     }
 
                                     // beiras maps each header column name to the value from the
@@ -1443,7 +1433,7 @@ namespace MellaVio
                                     }
 
                                     //Handle átalakítása
-                                    long intValue = Convert.ToInt64(strangs[0], 16);
+                                    long intValue = Convert.ToInt64(fields[0], 16);
                                     Handle handle = new Handle(intValue);
 
                                     ObjectId objId;
@@ -1467,7 +1457,7 @@ namespace MellaVio
                                             // the header. A shorter line throws
                                             // IndexOutOfRangeException and rolls back the import.
                                             // Extra fields are ignored.
-                                            beiras[attribSzin] = strangs[n++];
+                                            beiras[attribSzin] = fields[n++];
                                         }
 
                                         // The attribute set written back is chosen by the object's
@@ -1585,11 +1575,11 @@ namespace MellaVio
                                             xdata[i] = new TypedValue((int)DxfCode.ExtendedDataAsciiString, varName + "=" + beiras[varName]);
                                         }
 
-                                        ResultBuffer perls = new ResultBuffer(xdata);
+                                        ResultBuffer rbMellaVio = new ResultBuffer(xdata);
                                         // This replaces the whole MELLAVIO block, so attributes
                                         // not in att are dropped from the object. Entries are
                                         // written in att order, not file column order.
-                                        obj.XData = perls;
+                                        obj.XData = rbMellaVio;
                                     }
                                     else
                                     {

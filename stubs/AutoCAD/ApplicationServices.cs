@@ -56,12 +56,9 @@ namespace Autodesk.AutoCAD.ApplicationServices
         public Document MdiActiveDocument { get; set; }
     }
 
-    /// <summary>The host's main window, as large as the primary screen's working area.</summary>
+    /// <summary>The host's main window, placed at the primary screen's working area.</summary>
     public class Window
     {
-        public System.Windows.Size DeviceIndependentSize =>
-            new System.Windows.Size(Screen.PrimaryScreen.WorkingArea.Width, Screen.PrimaryScreen.WorkingArea.Height);
-
         public System.Windows.Point DeviceIndependentLocation =>
             new System.Windows.Point(Screen.PrimaryScreen.WorkingArea.X, Screen.PrimaryScreen.WorkingArea.Y);
     }
