@@ -21,7 +21,7 @@ namespace MellaVio
         #region declarations
 
         /// <summary>
-        /// Shared Excel interop objects. They are assigned only by exportExcelThread and never
+        /// Shared Excel interop objects. They are assigned only by exportExcelLayer and never
         /// released in this class.
         /// </summary>
         private static Workbook MyBook = null;
@@ -385,7 +385,7 @@ namespace MellaVio
 
         /// <summary>
         /// Exports every layer in Helper.Layers to its own text file in one chosen folder. The
-        /// first exception that escapes exportThread stops all later layers.
+        /// first exception that escapes exportLayer stops all later layers.
         /// </summary>
         [CommandMethod("ExportCSV", CommandFlags.Modal)]
         public static void ExportCSVCommand()
@@ -396,11 +396,10 @@ namespace MellaVio
                 {
                     if (dialog.ShowDialog() == DialogResult.OK)
                     {
-                        // Layers are exported one after another on the command thread, despite the
-                        // method name.
+                        // Layers are exported one after another on the command thread.
                         foreach (string layer in Helper.Layers)
                         {
-                            exportThread(layer, dialog);
+                            exportLayer(layer, dialog);
                         }
                     }
                 }
@@ -417,7 +416,7 @@ namespace MellaVio
         /// one object's handle and its attribute values, separated by semicolons. Layers with no
         /// entities produce no file.
         /// </summary>
-        private static void exportThread(string layer, FolderBrowserDialog dialog)
+        private static void exportLayer(string layer, FolderBrowserDialog dialog)
         {
             try
             {
@@ -641,7 +640,7 @@ namespace MellaVio
         }
 
         /// <summary>
-        /// Shows a waiting form on its own thread while importThread runs on the command thread.
+        /// Shows a waiting form on its own thread while importFile runs on the command thread.
         /// The form closes once FinishedProcessing is set.
         /// </summary>
         [CommandMethod("ImportCSV", CommandFlags.Modal)]
@@ -655,7 +654,7 @@ namespace MellaVio
                                       "TXT betöltés",
                                       Autodesk.AutoCAD.Windows.OpenFileDialog.OpenFileDialogFlags.DefaultIsFolder);
 
-                // The chosen file name is used even if the dialog was cancelled. importThread then
+                // The chosen file name is used even if the dialog was cancelled. importFile then
                 // fails to open the file and reports the error itself.
                 dia.ShowModal();
 
@@ -683,8 +682,8 @@ namespace MellaVio
                 });
                 t.Start();
                 while (!DialogLoadedFlag.WaitOne(100, true)) System.Windows.Forms.Application.DoEvents();
-                importThread(dia.Filename);
-                // importThread catches its own exceptions, so this line is reached after both
+                importFile(dia.Filename);
+                // importFile catches its own exceptions, so this line is reached after both
                 // success and failure and the waiting form closes either way.
                 FinishedProcessing = true;
             }
@@ -711,7 +710,7 @@ namespace MellaVio
         /// row is 12, lastRow becomes 13. The workbook, sheet and application are kept in the
         /// static fields after this method returns.
         /// </summary>
-        private static void exportExcelThread(string layer, FolderBrowserDialog dialog)
+        private static void exportExcelLayer(string layer, FolderBrowserDialog dialog)
         {
             Document doc;
             Editor ed;
@@ -1363,7 +1362,7 @@ namespace MellaVio
         /// transaction that is committed only after the last line, so any exception discards every
         /// change from the file, not just the failing line.
         /// </summary>
-        public static void importThread(string FileName)
+        public static void importFile(string FileName)
         {
             Document doc = AutoCAD.DocumentManager.MdiActiveDocument;
             Editor ed = doc.Editor;

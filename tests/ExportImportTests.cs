@@ -22,14 +22,14 @@ namespace MellaVio.Tests
             File.WriteAllText(file, drawing.Replace("|", "\t"));
             Application.DocumentManager.MdiActiveDocument = new Document(file);
             folder = folder ?? Folder();
-            MethodInfo exportThread = typeof(MyCommands).GetMethod("exportThread", BindingFlags.NonPublic | BindingFlags.Static);
+            MethodInfo exportLayer = typeof(MyCommands).GetMethod("exportLayer", BindingFlags.NonPublic | BindingFlags.Static);
             TextWriter console = Console.Out;
             Console.SetOut(new StringWriter());
             try
             {
                 using (FolderBrowserDialog dialog = new FolderBrowserDialog { SelectedPath = folder })
                 {
-                    foreach (string layer in Helper.Layers) exportThread.Invoke(null, new object[] { layer, dialog });
+                    foreach (string layer in Helper.Layers) exportLayer.Invoke(null, new object[] { layer, dialog });
                 }
             }
             finally

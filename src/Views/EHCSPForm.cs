@@ -524,7 +524,7 @@ namespace MellaVio.Views
                 // from the constructor, so the lookup finds a button here.
                 RadioButton r = groupBox1.Controls.OfType<RadioButton>().FirstOrDefault(
                     x => x.Checked);
-                eh.Backhaul = r.Text.ToLower() == "igen" ? true : false;
+                eh.Backhaul = r.Text.ToLower() == "igen";
 
                 // Replaces all MELLAVIO entries with this list. The key names and their spelling
                 // must match the cases in SetObjectId. Otherwise a reload shows unknown-attribute

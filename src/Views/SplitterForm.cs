@@ -93,7 +93,7 @@ namespace MellaVio.Views
 
                     // Bindings are added before the values are read so that each assignment below
                     // raises PropertyChanged and the text boxes are refreshed.
-                    this.item1.MyTextBox.DataBindings.Add("Text", this.sp, "Szint1_2", false, DataSourceUpdateMode.OnPropertyChanged); ;
+                    this.item1.MyTextBox.DataBindings.Add("Text", this.sp, "Szint1_2", false, DataSourceUpdateMode.OnPropertyChanged);
                     this.item2.MyTextBox.DataBindings.Add("Text", this.sp, "Szint1_4", false, DataSourceUpdateMode.OnPropertyChanged);
                     this.item3.MyTextBox.DataBindings.Add("Text", this.sp, "Szint1_8", false, DataSourceUpdateMode.OnPropertyChanged);
                     this.item4.MyTextBox.DataBindings.Add("Text", this.sp, "Szint1_16", false, DataSourceUpdateMode.OnPropertyChanged);

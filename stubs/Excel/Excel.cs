@@ -1,5 +1,5 @@
 // Stand-in for Excel's interop assembly (Microsoft.Office.Interop.Excel), not Excel: only the
-// names that MyCommands.exportExcelThread uses. Opening a workbook fails, as it does where Excel
+// names that MyCommands.exportExcelLayer uses. Opening a workbook fails, as it does where Excel
 // finds no workbook file at the path given.
 using System.IO;
 
